@@ -5,7 +5,7 @@ using UnityEngine.Scripting;
 namespace Unity.VisualScripting.Generated.Aot
 {
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void BlinkEffect_op_Equality()

@@ -21,8 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// invoker instantiation that calls it. [Preserve] on the class and on every method keeps
 	/// Unity's code stripping from removing them.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The name pairs the declaring type with the operator's metadata name, op_Equality, but
