@@ -35,14 +35,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // cannot create it later. The null argument only satisfies the constructor. This line
             // never runs, so nothing is bound through it.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The operands passed here are the same null locals compared above. Their values never
             // matter, because this call exists only to be compiled, not executed.
-            delStaticObject_ObjectObject.Invoke(null, first, second);
+            invoker.Invoke(null, first, second);
             // Both calling forms appear, with and without the operands, so each Invoke member a
             // graph might reach through this invoker is compiled for this signature. Removing
             // either call can leave that path with no native code in the build.
-            delStaticObject_ObjectObject.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // give false.
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // one in the equality stubs. Keeping one does not keep the other, so each existence
             // stub builds this form itself.
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // else and stop referencing UnityEngine.Object's ==.
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -105,9 +105,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // conversion operator would be lost with it.
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -130,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -144,9 +144,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // method self-contained, so removing one component's stubs leaves the others compiling
             // unchanged.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -155,9 +155,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -177,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -232,9 +232,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -243,9 +243,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -254,9 +254,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -265,9 +265,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -276,9 +276,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -287,9 +287,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -309,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -320,9 +320,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -331,9 +331,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -386,9 +386,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -423,9 +423,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -434,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -445,9 +445,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -456,9 +456,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -504,9 +504,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -515,9 +515,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -526,9 +526,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -592,9 +592,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -647,9 +647,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -658,9 +658,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -669,9 +669,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first == second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -680,9 +680,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object first = null; UnityEngine.Object second = null;
             bool result = first != second;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, first, second);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, first, second);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -695,9 +695,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = null;
             bool result = exists;
             StaticFunctionInvoker<UnityEngine.Object, bool>
-                delStaticObject_ObjectObject = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            delStaticObject_ObjectObject.Invoke(null, exists);
-            delStaticObject_ObjectObject.Invoke(null);
+                invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, exists);
+            invoker.Invoke(null);
         }
     }
 }
