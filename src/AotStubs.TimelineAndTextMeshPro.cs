@@ -40,7 +40,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Comparing through UnityEngine.Object binds to its overloaded ==, which also treats a
 			// destroyed object as equal to null, unlike plain reference equality. Writing the
 			// expression out gives the operator a direct reference that the build keeps.
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			// The type arguments must match the operator's signature exactly: two
 			// UnityEngine.Object parameters and a System.Boolean result. A different list would be
 			// a different generic instantiation, so the one a graph needs for == could still be
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// Same pattern for op_Inequality, with the same operand types and invoker shape as the
 			// == stub.
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The cast to bool goes through UnityEngine.Object's implicit bool operator, which
 			// yields false for null and for a destroyed object. With arg0 null, as it is here, the
 			// result is false.
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			// One parameter and a bool result, so this instantiation is distinct from the
 			// two-operand one used by == and !=. Each shape must be named on its own.
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -497,7 +497,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextContainer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 == arg1;
+			var result = arg0 == arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -604,7 +604,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var r = arg0 != arg1;
+			var result = arg0 != arg1;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0, arg1);
 			o.Invoke(null);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var r = (System.Boolean) arg0;
+			var result = (System.Boolean) arg0;
 			var o = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			o.Invoke(null, arg0);
 			o.Invoke(null);
